@@ -1,0 +1,220 @@
+namespace CADViewLib
+{
+	using System.Runtime.InteropServices;
+	
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Collections;
+	/// <summary>
+	/// Exposes group events as .NET events. Each handler gets its own sink and its own Advise call,
+	/// all on one shared connection point.
+	/// </summary>
+	internal sealed class IGroupEvents_EventProvider : CADViewLib.IGroupEvents_Event, System.IDisposable
+	{
+		private System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
+		
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		
+		private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
+		
+		/// <summary>
+		/// Runs on the first add, and again after the last sink is removed, because that removal
+		/// nulls both the connection point and the list.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.UCOMIConnectionPoint tmp = default(System.Runtime.InteropServices.UCOMIConnectionPoint);
+			// Interface ID of the event source, in Guid byte order. It must match the component's
+			// outgoing interface for FindConnectionPoint to find it.
+			System.Guid tmpGuid = new System.Guid(new System.Byte[] {
+						55,
+						71,
+						199,
+						133,
+						202,
+						252,
+						190,
+						75,
+						182,
+						184,
+						105,
+						106,
+						197,
+						39,
+						252,
+						236});
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
+			this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp));
+			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+		
+		#region IGroupEvents_Event Members
+		
+		public void add_OnIterate(CADViewLib.IGroupEvents_OnIterateEventHandler value)
+		{
+			// One lock covers the connection point and the sink list, which all three events
+			// share.
+			lock(this)
+			{
+				if ((this.m_ConnectionPoint == null))
+				{
+					this.Init();
+				}
+				CADViewLib.IGroupEvents_SinkHelper tmpSinkHelper = new IGroupEvents_SinkHelper();
+				int tmpCookie;
+				// Advise comes before the delegate is stored, so a callback in between hits a null
+				// delegate and is dropped. If Advise throws, nothing is added to the list.
+				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
+				tmpSinkHelper.m_dwCookie = tmpCookie;
+				tmpSinkHelper.m_OnIterateDelegate = value;
+				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+			}
+			return;
+		}
+		
+		public void remove_OnIterate(CADViewLib.IGroupEvents_OnIterateEventHandler value)
+		{
+			lock(this)
+			{
+				// Counts the sinks of every event on this connection point, not only OnIterate.
+				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int i = 0;
+				if ((0 < tmpCount))
+				{
+					for (; (i < tmpCount); i = (i + 1))
+					{
+						CADViewLib.IGroupEvents_SinkHelper tmpSink = ((CADViewLib.IGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+						// Delegate equality compares target and method. Only the first match is
+						// removed, so a handler added twice needs two removals.
+						if (((tmpSink.m_OnIterateDelegate != null) 
+									&& ((tmpSink.m_OnIterateDelegate.Equals(value) == true) 
+										== true)))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(i);
+							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+							// tmpCount was read before RemoveAt, so 1 means the list is now empty
+							// and the connection point is released.
+							if ((tmpCount == 1))
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			return;
+		}
+		
+		public void add_OnBoxPointProc(CADViewLib.IGroupEvents_OnBoxPointProcEventHandler value)
+		{
+			lock(this)
+			{
+				if ((this.m_ConnectionPoint == null))
+				{
+					this.Init();
+				}
+				CADViewLib.IGroupEvents_SinkHelper tmpSinkHelper = new IGroupEvents_SinkHelper();
+				int tmpCookie;
+				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
+				tmpSinkHelper.m_dwCookie = tmpCookie;
+				tmpSinkHelper.m_OnBoxPointProcDelegate = value;
+				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+			}
+			return;
+		}
+		
+		public void remove_OnBoxPointProc(CADViewLib.IGroupEvents_OnBoxPointProcEventHandler value)
+		{
+			lock(this)
+			{
+				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int i = 0;
+				if ((0 < tmpCount))
+				{
+					for (; (i < tmpCount); i = (i + 1))
+					{
+						CADViewLib.IGroupEvents_SinkHelper tmpSink = ((CADViewLib.IGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+						if (((tmpSink.m_OnBoxPointProcDelegate != null) 
+									&& ((tmpSink.m_OnBoxPointProcDelegate.Equals(value) == true) 
+										== true)))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(i);
+							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+							if ((tmpCount == 1))
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			return;
+		}
+		
+		public void add_OnDraw(CADViewLib.IGroupEvents_OnDrawEventHandler value)
+		{
+			lock(this)
+			{
+				if ((this.m_ConnectionPoint == null))
+				{
+					this.Init();
+				}
+				CADViewLib.IGroupEvents_SinkHelper tmpSinkHelper = new IGroupEvents_SinkHelper();
+				int tmpCookie;
+				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
+				tmpSinkHelper.m_dwCookie = tmpCookie;
+				tmpSinkHelper.m_OnDrawDelegate = value;
+				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+			}
+			return;
+		}
+		
+		public void remove_OnDraw(CADViewLib.IGroupEvents_OnDrawEventHandler value)
+		{
+			lock(this)
+			{
+				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int i = 0;
+				if ((0 < tmpCount))
+				{
+					for (; (i < tmpCount); i = (i + 1))
+					{
+						CADViewLib.IGroupEvents_SinkHelper tmpSink = ((CADViewLib.IGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+						if (((tmpSink.m_OnDrawDelegate != null) 
+									&& ((tmpSink.m_OnDrawDelegate.Equals(value) == true) 
+										== true)))
+						{
+							this.m_aEventSinkHelpers.RemoveAt(i);
+							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+							if ((tmpCount == 1))
+							{
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			return;
+		}
+		#endregion
+		
+		public IGroupEvents_EventProvider(object container)
+		{
+			this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(container));
+		}
+		
+		public void Dispose()
+		{
+			GC.SuppressFinalize(this);
+		}
+	}
+}
