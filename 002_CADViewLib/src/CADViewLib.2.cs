@@ -35,14 +35,12 @@ namespace CADViewLib
     /// The signature must match OnBoxPointProc exactly, because the event adapter forwards the same
     /// three doubles to this delegate. ComVisible(false) keeps this managed-only type out of COM.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IVertexEvents_OnBoxPointProcEventHandler([In] double X, [In] double Y, [In] double Z);
     /// <summary>
     /// The managed handler type for OnDraw. It is hidden from the type library and not exposed to
     /// COM.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IVertexEvents_OnDrawEventHandler();
 

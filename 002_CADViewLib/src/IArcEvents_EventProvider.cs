@@ -246,7 +246,7 @@ namespace CADViewLib
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Make sure we don't get finalized twice.
 			System.GC.SuppressFinalize(this);
 		}

@@ -211,12 +211,9 @@ namespace CADViewLib
     /// event interface methods.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IArcEvents_OnBoxPointProcEventHandler([In] double X, [In] double Y, [In] double Z);
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IArcEvents_OnDrawEventHandler();
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IArcEvents_OnIterateEventHandler([MarshalAs(UnmanagedType.IDispatch), In] object Entity);
     [ComImport()]
@@ -258,13 +255,10 @@ namespace CADViewLib
         [DispId(203)]
         void OnIterate([MarshalAs(UnmanagedType.IDispatch), In] object Entity);
     }
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IBlockEvents_OnBoxPointProcEventHandler([In] double X, [In] double Y, [In] double Z);
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IBlockEvents_OnDrawEventHandler();
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IBlockEvents_OnIterateEventHandler([MarshalAs(UnmanagedType.IDispatch), In] object Entity);
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]

@@ -7,56 +7,48 @@ namespace CADViewLib
     /// <summary>
     /// Delegate ICADViewXEvents_OnMouseMoveEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICADViewXEvents_OnMouseMoveEventHandler([In()] TxShiftState Shift, [In()] int X, [In()] int Y);
     
     /// <summary>
     /// Delegate ICADViewXEvents_OnMouseUpEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICADViewXEvents_OnMouseUpEventHandler([In()] TxMouseButton Button, [In()] TxShiftState Shift, [In()] int X, [In()] int Y);
     
     /// <summary>
     /// Delegate ICADViewXEvents_OnMouseWheelDownEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICADViewXEvents_OnMouseWheelDownEventHandler([In()] TxShiftState Shift, [In()] int X, [In()] int Y, [In()] ref bool Handled);
     
     /// <summary>
     /// Delegate ICADViewXEvents_OnMouseWheelUpEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICADViewXEvents_OnMouseWheelUpEventHandler([In()] TxShiftState Shift, [In()] int X, [In()] int Y, [In()] ref bool Handled);
     
     /// <summary>
     /// Delegate ICADViewXEvents_OnPaintEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICADViewXEvents_OnPaintEventHandler();
     
     /// <summary>
     /// Delegate ICADViewXEvents_OnProgressEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICADViewXEvents_OnProgressEventHandler([In()] TxProgressStage State, [In()] byte PercentDone, [In()] bool RedrawNow, [In()] [MarshalAs(UnmanagedType.BStr)] string Msg);
     
     /// <summary>
     /// Delegate ICADViewXEvents_OnScalingEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICADViewXEvents_OnScalingEventHandler();
     
     /// <summary>
     /// Delegate ICADViewXEvents_OnToolButtonClickEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICADViewXEvents_OnToolButtonClickEventHandler([In()] TxToolButton ToolButton);
     
@@ -411,21 +403,18 @@ namespace CADViewLib
     /// <summary>
     /// Delegate ICircleEvents_OnBoxPointProcEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICircleEvents_OnBoxPointProcEventHandler([In()] double X, [In()] double Y, [In()] double Z);
     
     /// <summary>
     /// Delegate ICircleEvents_OnDrawEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICircleEvents_OnDrawEventHandler();
     
     /// <summary>
     /// Delegate ICircleEvents_OnIterateEventHandler 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ICircleEvents_OnIterateEventHandler([In()] [MarshalAs(UnmanagedType.IDispatch)] object Entity);
 

@@ -258,11 +258,9 @@ namespace CADViewLib {
     /// Hidden from COM. These delegate types are used on the .NET side to subscribe to the matching
     /// event interface methods.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IInsertEvents_OnDrawEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IInsertEvents_OnBoxPointProcEventHandler([In()] double X, [In()] double Y, [In()] double Z);
     
@@ -313,11 +311,9 @@ namespace CADViewLib {
         void OnBoxPointProc([In()] double X, [In()] double Y, [In()] double Z);
     }
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ILayerEvents_OnDrawEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ILayerEvents_OnBoxPointProcEventHandler([In()] double X, [In()] double Y, [In()] double Z);
     
@@ -382,15 +378,12 @@ namespace CADViewLib {
         void OnBoxPointProc([In()] double X, [In()] double Y, [In()] double Z);
     }
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ILayoutEvents_OnIterateEventHandler([In()] [MarshalAs(UnmanagedType.IDispatch)] object Entity);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ILayoutEvents_OnDrawEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ILayoutEvents_OnBoxPointProcEventHandler([In()] double X, [In()] double Y, [In()] double Z);
 }

@@ -313,7 +313,7 @@ namespace CADViewLib
 
 	    public void Dispose()
 	    {
-		    this.Finalize();
+		    typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		    System.GC.SuppressFinalize(this);
 	    }
 
@@ -588,7 +588,7 @@ namespace CADViewLib
 
 	    public void Dispose()
 	    {
-		    this.Finalize();
+		    typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		    System.GC.SuppressFinalize(this);
 	    }
 
@@ -857,7 +857,7 @@ namespace CADViewLib
 
 	    public void Dispose()
 	    {
-		    this.Finalize();
+		    typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		    System.GC.SuppressFinalize(this);
 	    }
 
@@ -1126,7 +1126,7 @@ namespace CADViewLib
 
 	    public void Dispose()
 	    {
-		    this.Finalize();
+		    typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		    System.GC.SuppressFinalize(this);
 	    }
 

@@ -264,61 +264,49 @@ namespace CADViewLib
     /// them; only managed subscribers use them.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IDXFImageEvents_ChangedEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IDXFImageEvents_OnConnectEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IDXFImageEvents_OnDisconnectEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IDXFImageEvents_OnLayoutChangeEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IEllipseEvents_OnBoxPointProcEventHandler(
         [In] double X, 
         [In] double Y, 
         [In] double Z);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IEllipseEvents_OnDrawEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IEllipseEvents_OnIterateEventHandler(
         [In, MarshalAs(UnmanagedType.IDispatch)] object Entity);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IEntityEvents_OnBoxPointProcEventHandler(
         [In] double X, 
         [In] double Y, 
         [In] double Z);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IEntityEvents_OnDrawEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IGroupEvents_OnBoxPointProcEventHandler(
         [In] double X, 
         [In] double Y, 
         [In] double Z);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IGroupEvents_OnDrawEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IGroupEvents_OnIterateEventHandler(
         [In, MarshalAs(UnmanagedType.IDispatch)] object AEntity);
 }

@@ -1,0 +1,11 @@
+#!/bin/sh
+# Builds the three parts (and the tests) for net48 with Mono's mcs into out/.
+# The csproj of 002 only restores its NuGet packages (stdole and what it needs).
+set -e
+cd "$(dirname "$0")"
+dotnet restore -v q 002_CADViewLib/CADViewLib.csproj
+P=${NUGET_PACKAGES:-$HOME/.nuget/packages}
+mkdir -p out
+cp "$P"/stdole/17.14.40260/lib/net20/stdole.dll "$P"/microsoft.visualstudio.interop/17.14.40260/lib/net20/Microsoft.VisualStudio.Interop.dll out/
+MCS="mcs -nologo -nowarn:618,108,114,649,169,67,612,109,105,414"
+$MCS -target:library -r:out/stdole.dll -r:out/Microsoft.VisualStudio.Interop.dll -out:out/CADViewLib.dll 002_CADViewLib/src/*.cs
