@@ -7,5 +7,6 @@ dotnet restore -v q 002_CADViewLib/CADViewLib.csproj
 P=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 mkdir -p out
 cp "$P"/stdole/17.14.40260/lib/net20/stdole.dll "$P"/microsoft.visualstudio.interop/17.14.40260/lib/net20/Microsoft.VisualStudio.Interop.dll out/
-MCS="mcs -nologo -nowarn:618,108,114,649,169,67,612,109,105,414"
+MCS="mcs -nologo -nowarn:626,618,108,114,649,169,67,612,109,105,414"
 $MCS -target:library -r:out/stdole.dll -r:out/Microsoft.VisualStudio.Interop.dll -out:out/CADViewLib.dll 002_CADViewLib/src/*.cs
+$MCS -target:library -r:out/CADViewLib.dll -r:System.Windows.Forms -r:System.Drawing -r:out/stdole.dll -r:out/Microsoft.VisualStudio.Interop.dll -out:out/AxCADViewLib.dll 001_AxCADViewLib/src/*.cs

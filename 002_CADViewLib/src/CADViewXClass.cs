@@ -15,7 +15,7 @@ namespace CADViewLib {
 	[ComSourceInterfaces(typeof(CADViewLib.ICADViewXEvents))]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	[ComImport()]
-	public class CADViewXClass : CADViewLib.ICADViewX, CADViewLib.CADViewX, CADViewLib.ICADViewXEvents_Event {
+	public partial class CADViewXClass : CADViewLib.ICADViewX, CADViewLib.CADViewX, CADViewLib.ICADViewXEvents_Event {
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(219)]

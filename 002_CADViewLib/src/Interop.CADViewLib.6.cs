@@ -57,7 +57,7 @@ namespace CADViewLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5C7017D9-E9B2-435B-AB28-BD44C2332CF3")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface ICADViewX {
+    public partial interface ICADViewX {
         
         [System.Runtime.InteropServices.DispIdAttribute(219)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
