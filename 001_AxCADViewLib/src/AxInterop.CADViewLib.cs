@@ -2320,6 +2320,16 @@ namespace AxCADViewLib {
                 this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(CADViewLib.ICADViewXEvents));
             }
             catch (global::System.Exception) {
+                // Off Windows the cookie is not implemented: the sink is advised to the stand-in's
+                // connection point directly.
+                global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer container = this.ocx as global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer;
+                if ((container != null)) {
+                    global::System.Guid events = typeof(CADViewLib.ICADViewXEvents).GUID;
+                    global::System.Runtime.InteropServices.ComTypes.IConnectionPoint point;
+                    int connection;
+                    container.FindConnectionPoint(ref events, out point);
+                    point.Advise(this.eventMulticaster, out connection);
+                }
             }
         }
         
@@ -2347,6 +2357,33 @@ namespace AxCADViewLib {
             }
             catch (global::System.Exception) {
             }
+        }
+        
+        /// <summary>
+        /// Off Windows, AxHost makes neither the ActiveX object nor a window for it and throws
+        /// NotSupportedException here. There the type that App.config's appSettings name under the
+        /// class id stands in for the object: it is created and its events joined as AttachInterfaces
+        /// and CreateSink would, and, being a control, it fills this one. The window is Control's own.
+        /// </summary>
+        protected override void CreateHandle() {
+            if ((global::System.Environment.OSVersion.Platform == global::System.PlatformID.Win32NT)) {
+                base.CreateHandle();
+                return;
+            }
+            string standIn = global::System.Configuration.ConfigurationManager.AppSettings["{f5f6c0a5-0d6f-41f6-932c-bb1d4f3566d5}"];
+            if (((this.ocx == null) 
+                        && (standIn != null))) {
+                this.ocx = ((CADViewLib.ICADViewX)(global::System.Activator.CreateInstance(global::System.Type.GetType(standIn, true))));
+                this.CreateSink();
+                ((global::System.Windows.Forms.Control)(this.ocx)).Dock = global::System.Windows.Forms.DockStyle.Fill;
+                this.Controls.Add(((global::System.Windows.Forms.Control)(this.ocx)));
+            }
+            global::System.Reflection.Emit.DynamicMethod createHandle = new global::System.Reflection.Emit.DynamicMethod("CreateHandle", null, new global::System.Type[] { typeof(global::System.Windows.Forms.Control) }, typeof(AxCADViewX), true);
+            global::System.Reflection.Emit.ILGenerator il = createHandle.GetILGenerator();
+            il.Emit(global::System.Reflection.Emit.OpCodes.Ldarg_0);
+            il.Emit(global::System.Reflection.Emit.OpCodes.Call, typeof(global::System.Windows.Forms.Control).GetMethod("CreateHandle", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)));
+            il.Emit(global::System.Reflection.Emit.OpCodes.Ret);
+            createHandle.Invoke(null, new object[] { this });
         }
         
         /// <summary>

@@ -525,7 +525,7 @@ namespace CADViewXDemoC_NET
 		private void miSaveAs_Click(object sender, System.EventArgs e)
 		{
 		#region SaveAs
-		CADViewX1.DoToolButtonClick(CADViewLib.TxToolButton.TB_SAVE);
+		CADViewX1.DoToolButtonClick(CADViewLib.TxToolButton.tbSave);
 		#endregion
 		}
 
@@ -539,7 +539,7 @@ namespace CADViewXDemoC_NET
 		private void miPrintPreview_Click(object sender, System.EventArgs e)
 		{
 		#region PrintPreview
-		CADViewX1.DoToolButtonClick(CADViewLib.TxToolButton.TB_PRINTPREVIEW);
+		CADViewX1.DoToolButtonClick(CADViewLib.TxToolButton.tbPrintPreview);
 		#endregion	
 		}
 
@@ -575,7 +575,7 @@ namespace CADViewXDemoC_NET
 		private void miFitWindow_Click(object sender, System.EventArgs e)
 		{
 		#region FitWindow
-		CADViewX1.DoToolButtonClick(CADViewLib.TxToolButton.TB_FITWINDOW);
+		CADViewX1.DoToolButtonClick(CADViewLib.TxToolButton.tbFitToWindow);
 		#endregion
 		}
 		#endregion
@@ -593,7 +593,7 @@ namespace CADViewXDemoC_NET
 		#region miRot90_Click
 		private void miRot90_Click(object sender, System.EventArgs e)
 		{
-			((CADViewLib.IDXFImage)CADViewX1.DXFImage()).Rotate(CADViewLib.TxAxes.ax_Z, 90);
+			((CADViewLib.IDXFImage)CADViewX1.DXFImage()).Rotate(CADViewLib.TxAxes.axisZ, 90);
 			CADViewX1.RefreshAfterRotate();
 		}
 		#endregion
@@ -601,7 +601,7 @@ namespace CADViewXDemoC_NET
 		#region miRot_90_Click
 		private void miRot_90_Click(object sender, System.EventArgs e)
 		{
-			((CADViewLib.IDXFImage)CADViewX1.DXFImage()).Rotate(CADViewLib.TxAxes.ax_Z, -90);
+			((CADViewLib.IDXFImage)CADViewX1.DXFImage()).Rotate(CADViewLib.TxAxes.axisZ, -90);
 			CADViewX1.RefreshAfterRotate();
 		}
 		#endregion
@@ -635,7 +635,7 @@ namespace CADViewXDemoC_NET
 		private void miShOptions_Click(object sender, System.EventArgs e)
 		{
 		#region ShowOptionsDialog
-		CADViewX1.DoToolButtonClick(CADViewLib.TxToolButton.TB_OPTIONS);
+		CADViewX1.DoToolButtonClick(CADViewLib.TxToolButton.tbOptions);
 		#endregion
 		}
 		#endregion
