@@ -9,6 +9,7 @@ mkdir -p out
 cp "$P"/stdole/17.14.40260/lib/net20/stdole.dll "$P"/microsoft.visualstudio.interop/17.14.40260/lib/net20/Microsoft.VisualStudio.Interop.dll out/
 MCS="mcs -nologo -nowarn:626,618,108,114,649,169,67,612,109,105,414"
 $MCS -target:library -r:out/stdole.dll -r:out/Microsoft.VisualStudio.Interop.dll -out:out/CADViewLib.dll 002_CADViewLib/src/*.cs
+$MCS -target:library -r:out/CADViewLib.dll -r:out/stdole.dll -r:out/Microsoft.VisualStudio.Interop.dll -r:System.Windows.Forms -r:System.Drawing -out:out/CADViewXStandIn.dll stubs/*.cs
 $MCS -target:library -r:out/CADViewLib.dll -r:System.Windows.Forms -r:System.Drawing -r:System.Configuration -r:out/stdole.dll -r:out/Microsoft.VisualStudio.Interop.dll -out:out/AxCADViewLib.dll 001_AxCADViewLib/src/*.cs
 resgen -usesourcepath 003_CADViewXDemoCNET/src/Form1.resx out/CADViewXDemoC_NET.Form1.resources >/dev/null
 $MCS -target:winexe -r:out/CADViewLib.dll -r:out/AxCADViewLib.dll -r:System.Windows.Forms -r:System.Drawing -r:System.Configuration -r:out/stdole.dll -resource:out/CADViewXDemoC_NET.Form1.resources -out:out/CADViewXDemoC_NET.exe 003_CADViewXDemoCNET/src/*.cs

@@ -2317,19 +2317,21 @@ namespace AxCADViewLib {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxCADViewXEventMulticaster(this);
-                this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(CADViewLib.ICADViewXEvents));
-            }
-            catch (global::System.Exception) {
-                // Off Windows the cookie is not implemented: the sink is advised to the stand-in's
-                // connection point directly.
-                global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer container = this.ocx as global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer;
-                if ((container != null)) {
+                if ((global::System.Environment.OSVersion.Platform == global::System.PlatformID.Win32NT)) {
+                    this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(CADViewLib.ICADViewXEvents));
+                }
+                else {
+                    // Off Windows the cookie is not implemented (even its finalizer throws): the sink
+                    // is advised to the stand-in's connection point directly.
+                    global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer container = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.ocx));
                     global::System.Guid events = typeof(CADViewLib.ICADViewXEvents).GUID;
                     global::System.Runtime.InteropServices.ComTypes.IConnectionPoint point;
                     int connection;
                     container.FindConnectionPoint(ref events, out point);
                     point.Advise(this.eventMulticaster, out connection);
                 }
+            }
+            catch (global::System.Exception) {
             }
         }
         
@@ -2384,6 +2386,17 @@ namespace AxCADViewLib {
             il.Emit(global::System.Reflection.Emit.OpCodes.Call, typeof(global::System.Windows.Forms.Control).GetMethod("CreateHandle", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)));
             il.Emit(global::System.Reflection.Emit.OpCodes.Ret);
             createHandle.Invoke(null, new object[] { this });
+        }
+        
+        /// <summary>
+        /// Off Windows AxHost passes no window message on to Control, so the bounds that the
+        /// window was given are taken here.
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, global::System.Windows.Forms.BoundsSpecified specified) {
+            base.SetBoundsCore(x, y, width, height, specified);
+            if ((global::System.Environment.OSVersion.Platform != global::System.PlatformID.Win32NT)) {
+                this.UpdateBounds(x, y, width, height);
+            }
         }
         
         /// <summary>
