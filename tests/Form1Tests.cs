@@ -3,6 +3,7 @@
 namespace CADViewXDemoC_NET.Tests
 {
 	using System;
+	using System.Drawing.Printing;
 	using System.Globalization;
 	using System.IO;
 	using System.Linq;
@@ -221,6 +222,112 @@ namespace CADViewXDemoC_NET.Tests
 			Application.DoEvents();
 			Assert.AreEqual(form.Width, viewer.Width);
 			Assert.AreEqual(form.Controls.OfType<StatusBar>().Single().Top, viewer.Height);
+		}
+
+		[Test]
+		public void SaveAsWritesTheRotatedDrawingThatOpenPictureReadsBack()
+		{
+			string saved = Path.Combine(Path.GetTempPath(), "saved.dxf");
+			File.Delete(saved);
+			Load(drawing);
+			Click("miRot90");
+			Click("miSaveAs", FileName(saved));
+			Load(saved);
+			Assert.AreEqual(saved, Status("sbpFileName"));
+			Assert.AreEqual("100 X 200", Status("sbpSize"));
+		}
+
+		[Test]
+		public void PrintSendsThePageToThePrinterOrSaysThereIsNone()
+		{
+			Load(drawing);
+			string pdf = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+			int printed = Directory.Exists(pdf) ? Directory.GetFiles(pdf).Length : 0;
+			string message = null;
+			Click("miPrint", dialog => { message = dialog.Text; dialog.Close(); });
+			if (PrinterSettings.InstalledPrinters.Count == 0)
+			{
+				Assert.AreEqual("Print", message);
+				return;
+			}
+			Assert.IsNull(message);
+			for (int i = 0; i < 200 && (!Directory.Exists(pdf) || Directory.GetFiles(pdf).Length == printed); i++)
+				System.Threading.Thread.Sleep(100);
+			Assert.Greater(Directory.GetFiles(pdf).Length, printed, "the CUPS PDF printer of the README writes the page to ~/PDF");
+		}
+
+		[Test]
+		public void PrintPreviewShowsThePageOfTheDrawing()
+		{
+			Assume.That(PrinterSettings.InstalledPrinters.Count, Is.GreaterThan(0), "Mono previews pages only for an installed printer: see README");
+			Load(drawing);
+			int dark = 0;
+			Click("miPrintPreview", dialog =>
+			{
+				PrintDocument document = ((PrintPreviewDialog)dialog).Document;
+				PreviewPrintController pages = new PreviewPrintController();
+				document.PrintController = pages;
+				document.Print();
+				System.Drawing.Bitmap page = new System.Drawing.Bitmap(pages.GetPreviewPageInfo().Single().Image);
+				for (int x = 0; x < page.Width; x += 2)
+					for (int y = 0; y < page.Height; y += 2)
+						dark += page.GetPixel(x, y).GetBrightness() < 0.5 ? 1 : 0;
+				dialog.Close();
+			});
+			Assert.Greater(dark, 100);
+		}
+
+		[Test]
+		public void ShowLayersListsTheLayersOfTheFile()
+		{
+			Load(drawing);
+			string[] layers = null;
+			Click("miShowLayers", dialog => { layers = All(dialog).OfType<ListBox>().Single().Items.Cast<string>().ToArray(); dialog.Close(); });
+			Assert.AreEqual(new[] { "Walls", "Doors" }, layers);
+		}
+
+		[Test]
+		public void OptionsAppliesWhatTheUserChecksOnlyOnOk()
+		{
+			Action<Form, string> answer = (dialog, button) =>
+			{
+				foreach (CheckBox box in All(dialog).OfType<CheckBox>())
+					box.Checked = box.Text != "Show layouts toolbar";
+				All(dialog).OfType<Button>().Single(b => b.Text == button).PerformClick();
+			};
+			Click("miShOptions", dialog => answer(dialog, "Cancel"));
+			Assert.IsFalse(viewer.ToolBarVisible || viewer.IsWithoutBorder);
+			Click("miShOptions", dialog => answer(dialog, "OK"));
+			Assert.IsTrue(viewer.ToolBarVisible && viewer.IsWithoutBorder);
+			Assert.IsFalse(viewer.LayoutsBarVisible);
+		}
+
+		[Test]
+		public void SaveAndLoadConfigurationKeepTheOptionsInDemoIni()
+		{
+			File.Delete("Demo.ini");
+			Click("miLoadCfg");
+			Assert.IsFalse(viewer.ToolBarVisible);
+			Click("miShToolBar");
+			Click("miSaveCfg");
+			Click("miShToolBar");
+			Click("miLoadCfg");
+			Assert.IsTrue(viewer.ToolBarVisible);
+		}
+
+		[Test]
+		public void AboutShowsABox()
+		{
+			string caption = null;
+			Click("mmiAbout", dialog => { caption = dialog.Text; dialog.Close(); });
+			Assert.AreEqual("About", caption);
+		}
+
+		[Test]
+		public void ExitClosesTheProgram()
+		{
+			Click("miExit");
+			Assert.IsTrue(form.IsDisposed || !form.Visible);
 		}
 	}
 }
