@@ -186,7 +186,7 @@ namespace CADViewLib
 			{
 				// Taken before any removal; the last-handler test below relies on this pre-removal
 				// size.
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					ITextEvents_SinkHelper	sinkObject = (ITextEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -254,7 +254,7 @@ namespace CADViewLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					ITextEvents_SinkHelper	sinkObject = (ITextEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -382,7 +382,7 @@ namespace CADViewLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					IPolylineEvents_SinkHelper	sinkObject = (IPolylineEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -437,7 +437,7 @@ namespace CADViewLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					IPolylineEvents_SinkHelper	sinkObject = (IPolylineEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -490,7 +490,7 @@ namespace CADViewLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					IPolylineEvents_SinkHelper	sinkObject = (IPolylineEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -601,7 +601,7 @@ namespace CADViewLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					ILayerEvents_SinkHelper	sinkObject = (ILayerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -655,7 +655,7 @@ namespace CADViewLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					ILayerEvents_SinkHelper	sinkObject = (ILayerEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -765,7 +765,7 @@ namespace CADViewLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					IVertexEvents_SinkHelper	sinkObject = (IVertexEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -819,7 +819,7 @@ namespace CADViewLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				count = m_aEventSinkHelpers.Count;
+				count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for(index = 0; index < count; index++)
 				{
 					IVertexEvents_SinkHelper	sinkObject = (IVertexEvents_SinkHelper)m_aEventSinkHelpers[index];

@@ -103,7 +103,7 @@ namespace CADViewLib
 			lock(this)
 			{
 				int nIndex = 0;
-				int nCount = m_aEventSinkHelpers.Count;
+				int nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
 				for(; nIndex < nCount; ++nIndex)
 				{
@@ -159,7 +159,7 @@ namespace CADViewLib
 			lock(this)
 			{
 				int nIndex = 0;
-				int nCount = m_aEventSinkHelpers.Count;
+				int nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
 				for(; nIndex < nCount; ++nIndex)
 				{
@@ -210,7 +210,7 @@ namespace CADViewLib
 			lock(this)
 			{
 				int nIndex = 0;
-				int nCount = m_aEventSinkHelpers.Count;
+				int nCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 
 				for(; nIndex < nCount; ++nIndex)
 				{

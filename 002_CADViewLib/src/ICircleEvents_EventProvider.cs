@@ -76,7 +76,7 @@ namespace CADViewLib
 			lock(this)
 			{
 				// Counts the sinks of every event on this connection point, not only OnIterate.
-				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				if ((0 < tmpCount))
 				{
@@ -129,7 +129,7 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				if ((0 < tmpCount))
 				{
@@ -178,7 +178,7 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				if ((0 < tmpCount))
 				{

@@ -77,7 +77,7 @@ namespace CADViewLib
 			lock(this)
 			{
 				// Counts the sinks of every event on this connection point, not only OnIterate.
-				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				if ((0 < tmpCount))
 				{
@@ -130,7 +130,7 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				if ((0 < tmpCount))
 				{
@@ -179,7 +179,7 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				if ((0 < tmpCount))
 				{

@@ -71,7 +71,7 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				if ((0 < tmpCount))
 				{
@@ -124,7 +124,7 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = this.m_aEventSinkHelpers.Count;
+				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
 				if ((0 < tmpCount))
 				{

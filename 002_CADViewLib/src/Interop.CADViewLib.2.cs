@@ -98,7 +98,7 @@ namespace CADViewLib {
             try {
                 // The count is read once. The loop ends on the first removal, so the shifting
                 // indexes after RemoveAt never matter.
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -164,7 +164,7 @@ namespace CADViewLib {
         public void remove_OnBoxPointProc(CADViewLib.IEllipseEvents_OnBoxPointProcEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -218,7 +218,7 @@ namespace CADViewLib {
         public void remove_OnDraw(CADViewLib.IEllipseEvents_OnDrawEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {

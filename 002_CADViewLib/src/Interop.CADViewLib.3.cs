@@ -263,7 +263,7 @@ namespace CADViewLib
         /// DoClear and IncludeUnused are forwarded to the component unchanged.
         /// </summary>
         [DispId(208)]
-        public extern virtual void GetLayerNames([MarshalAs(UnmanagedType.BStr), In] ref string S, [In] bool DoClear, [In] bool IncludeUnused);
+        public extern virtual void GetLayerNames([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [In] bool DoClear, [In] bool IncludeUnused);
 
         [DispId(203)]
         [return: MarshalAs(UnmanagedType.Interface)]

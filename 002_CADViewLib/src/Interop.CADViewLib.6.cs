@@ -467,14 +467,14 @@ namespace CADViewLib {
         void OnMouseWheelDown([System.Runtime.InteropServices.InAttribute()] TxShiftState Shift, 
                               [System.Runtime.InteropServices.InAttribute()] int X, 
                               [System.Runtime.InteropServices.InAttribute()] int Y, 
-                              [System.Runtime.InteropServices.InAttribute()] ref bool Handled);
+                              [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Handled);
         
         [System.Runtime.InteropServices.DispIdAttribute(210)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void OnMouseWheelUp([System.Runtime.InteropServices.InAttribute()] TxShiftState Shift, 
                             [System.Runtime.InteropServices.InAttribute()] int X, 
                             [System.Runtime.InteropServices.InAttribute()] int Y, 
-                            [System.Runtime.InteropServices.InAttribute()] ref bool Handled);
+                            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Handled);
         
         [System.Runtime.InteropServices.DispIdAttribute(211)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

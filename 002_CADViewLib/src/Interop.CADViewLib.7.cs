@@ -489,7 +489,7 @@ namespace CADViewLib
         /// Procedure GetLayerNames 
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(208)]
-        void GetLayerNames([In()] [MarshalAs(UnmanagedType.BStr)] ref string S, [In()] bool DoClear, [In()] bool IncludeUnused);
+        void GetLayerNames([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string S, [In()] bool DoClear, [In()] bool IncludeUnused);
         
         /// <summary>
         /// Property Layouts 

@@ -88,7 +88,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 // The loop stops at the first match, so a handler added twice needs two removals,
                 // one per helper and cookie. A handler that matches no helper leaves the list and
                 // the connection untouched.
@@ -161,7 +161,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     IDXFImageEvents_SinkHelper helper=(CADViewLib.IDXFImageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -217,7 +217,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     IDXFImageEvents_SinkHelper helper=(CADViewLib.IDXFImageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -273,7 +273,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     IDXFImageEvents_SinkHelper helper=(CADViewLib.IDXFImageEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -445,7 +445,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     ICADLineEvents_SinkHelper helper=(CADViewLib.ICADLineEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -500,7 +500,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     ICADLineEvents_SinkHelper helper=(CADViewLib.ICADLineEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -553,7 +553,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     ICADLineEvents_SinkHelper helper=(CADViewLib.ICADLineEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -714,7 +714,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     ILayoutEvents_SinkHelper helper=(CADViewLib.ILayoutEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -769,7 +769,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     ILayoutEvents_SinkHelper helper=(CADViewLib.ILayoutEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -822,7 +822,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     ILayoutEvents_SinkHelper helper=(CADViewLib.ILayoutEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -983,7 +983,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     IBlockEvents_SinkHelper helper=(CADViewLib.IBlockEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1038,7 +1038,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     IBlockEvents_SinkHelper helper=(CADViewLib.IBlockEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1091,7 +1091,7 @@ namespace CADViewLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                System.Int32 Length=m_aEventSinkHelpers.Count;
+                System.Int32 Length=m_aEventSinkHelpers==null?0:m_aEventSinkHelpers.Count;
                 for(int i=0;i<Length;i++)
                 {
                     IBlockEvents_SinkHelper helper=(CADViewLib.IBlockEvents_SinkHelper)m_aEventSinkHelpers[i];
