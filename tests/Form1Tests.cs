@@ -117,10 +117,11 @@ namespace CADViewXDemoC_NET.Tests
 		}
 
 		[Test]
-		public void OpenPictureOfAnUnreadableFileLeavesTheStatusBarEmpty()
+		public void OpenPictureOfAFileThatIsNoVectorDrawingEmptiesTheStatusBar()
 		{
 			string binary = Path.GetTempFileName();
 			File.WriteAllText(binary, "AutoCAD Binary DXF\r\n\u001a\0");
+			Load(drawing);
 			Load(binary);
 			Assert.AreEqual("", Status("sbpFileName"));
 			Assert.AreEqual("", Status("sbpSize"));
@@ -220,7 +221,7 @@ namespace CADViewXDemoC_NET.Tests
 		{
 			form.Size = new System.Drawing.Size(900, 700);
 			Application.DoEvents();
-			Assert.AreEqual(form.Width, viewer.Width);
+			Assert.AreEqual(form.ClientSize.Width, viewer.Width);
 			Assert.AreEqual(form.Controls.OfType<StatusBar>().Single().Top, viewer.Height);
 		}
 

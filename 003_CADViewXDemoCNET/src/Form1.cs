@@ -345,6 +345,7 @@ namespace CADViewXDemoC_NET
 			// 
 			// openFileDialog
 			// 
+			this.openFileDialog.RestoreDirectory = true;
 			this.openFileDialog.Filter = @"CAD Drawings (*.dwg;*.dxf;*.plt;*.hgl;*.hg;*.hpg;*.plo;*.hp;*.hp1;*.hp2;*.hpgl;*.hpgl2;*.gl2;*.prn;*.spl;*.rtl;*.emf;*.wmf;*.cgm;*.svg)|*.dwg;*.dxf;*.plt;*.hgl;*.hg;*.hpg;*.plo;*.hp;*.hp1;*.hp2;*.hpgl;*.hpgl2;*.gl2;*.prn;*.spl;*.rtl;*.emf;*.wmf;*.cgm;*.svg";
 			// 
 			// progressBar
@@ -414,7 +415,7 @@ namespace CADViewXDemoC_NET
 		/// </summary>
 		private void Form1_Resize(object sender, System.EventArgs e)
 		{
-			CADViewX1.Width = this.Width;
+			CADViewX1.Width = this.ClientSize.Width;
 			CADViewX1.Height = statusBar.Top;
 			progressBar.Top = statusBar.Top;
 			progressBar.Width = statusBar.Width;
@@ -449,8 +450,8 @@ namespace CADViewXDemoC_NET
 		#region CADViewX1_OnAfterLoad
 		/// <summary>
 		/// Load finished: forces the bar to 100, shows file name and size only for a vector
-		/// drawing, restores panel sizing changed in CADViewX1_OnBeforeLoad, then re-runs
-		/// Form1_Activated so the menu matches the new state.
+		/// drawing and clears them otherwise, restores panel sizing changed in
+		/// CADViewX1_OnBeforeLoad, then re-runs Form1_Activated so the menu matches the new state.
 		/// </summary>
 		private void CADViewX1_OnAfterLoad(object sender, System.EventArgs e)
 		{
@@ -460,6 +461,7 @@ namespace CADViewXDemoC_NET
 				sbpFileName.Text = CADViewX1.FileName;
 				sbpSize.Text = Convert.ToString(CADViewX1.mmWidth) + " X " + Convert.ToString(CADViewX1.mmHeight);
 			}
+			else sbpFileName.Text = sbpSize.Text = "";
 			// Spring and None undo the Contents sizing set before the load, so the file name panel
 			// takes the spare width again.
 			sbpFileName.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
