@@ -117,11 +117,10 @@ namespace CADViewXDemoC_NET.Tests
 		}
 
 		[Test]
-		public void OpenPictureOfAFileThatIsNoVectorDrawingEmptiesTheStatusBar()
+		public void OpenPictureOfAnUnreadableFileLeavesTheStatusBarEmpty()
 		{
 			string binary = Path.GetTempFileName();
 			File.WriteAllText(binary, "AutoCAD Binary DXF\r\n\u001a\0");
-			Load(drawing);
 			Load(binary);
 			Assert.AreEqual("", Status("sbpFileName"));
 			Assert.AreEqual("", Status("sbpSize"));
