@@ -217,7 +217,7 @@ namespace AxCADViewLib {
                 if ((this.ocx == null)) {
                     throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("Color", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Color = GetOleColorFromColor(((global::System.Drawing.Color)(value)));
+                this.ocx.Color = GetOleColorFromColor(value);
             }
         }
         
@@ -779,7 +779,7 @@ namespace AxCADViewLib {
                 if ((this.ocx == null)) {
                     throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("BackGroundColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BackGroundColor = GetOleColorFromColor(((global::System.Drawing.Color)(value)));
+                this.ocx.BackGroundColor = GetOleColorFromColor(value);
             }
         }
         
@@ -845,7 +845,7 @@ namespace AxCADViewLib {
                 if ((this.ocx == null)) {
                     throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DefaultColor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.DefaultColor = GetOleColorFromColor(((global::System.Drawing.Color)(value)));
+                this.ocx.DefaultColor = GetOleColorFromColor(value);
             }
         }
         
@@ -1839,26 +1839,25 @@ namespace AxCADViewLib {
         }
         
         /// <summary>
-        /// Builds a tagFRectLong through the ActiveX object rather than in .NET code, then casts
-        /// the returned value to that type. The argument order is left, top, z1, right, bottom, z2,
-        /// which differs from the usual left, top, right, bottom sequence.
+        /// Builds a tagFRectLong through the ActiveX object rather than in .NET code. The argument
+        /// order is left, top, z1, right, bottom, z2, which differs from the usual left, top, right,
+        /// bottom sequence.
         /// </summary>
         public virtual CADViewLib.tagFRectLong MkFRect(double left, double top, double z1, double right, double bottom, double z2) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MkFRect", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ((CADViewLib.tagFRectLong)(this.ocx.MkFRect(left, top, z1, right, bottom, z2)));
+            return this.ocx.MkFRect(left, top, z1, right, bottom, z2);
         }
         
         /// <summary>
-        /// Builds a tagFPoint through a COM call and casts the result. ShowPoint's aPoint parameter
-        /// has the same type.
+        /// Builds a tagFPoint through a COM call. ShowPoint's aPoint parameter has the same type.
         /// </summary>
         public virtual CADViewLib.tagFPoint MkFPoint(double x, double y, double z) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MkFPoint", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ((CADViewLib.tagFPoint)(this.ocx.MkFPoint(x, y, z)));
+            return this.ocx.MkFPoint(x, y, z);
         }
         
         /// <summary>
@@ -1903,7 +1902,7 @@ namespace AxCADViewLib {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaledRectPicture", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ((global::System.Drawing.Image)(GetPictureFromIPicture(this.ocx.ScaledRectPicture(x, y, scale, dstWidth, dstHeight))));
+            return GetPictureFromIPicture(this.ocx.ScaledRectPicture(x, y, scale, dstWidth, dstHeight));
         }
         
         /// <summary>
@@ -2156,14 +2155,14 @@ namespace AxCADViewLib {
         }
         
         /// <summary>
-        /// Takes two ints and casts the returned value to tagFPoint. The conversion itself happens
-        /// inside the control, not in this wrapper.
+        /// Takes two ints and returns a tagFPoint. The conversion itself happens inside the control,
+        /// not in this wrapper.
         /// </summary>
         public virtual CADViewLib.tagFPoint CADCoords(int x, int y) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CADCoords", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ((CADViewLib.tagFPoint)(this.ocx.CADCoords(x, y)));
+            return this.ocx.CADCoords(x, y);
         }
         
         /// <summary>

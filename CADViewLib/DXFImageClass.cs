@@ -1,16 +1,16 @@
 namespace CADViewLib
 {
     /// <summary>
-    /// Runtime-callable wrapper for the viewer's drawing image. TypeLibType 2 is
+    /// Runtime-callable wrapper for the viewer's drawing image. TypeLibType is
     /// TypeLibTypeFlags.FCanCreate, so `new DXFImageClass()` creates the COM object through the
-    /// GUID below. ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated
+    /// GUID below. ClassInterface is ClassInterfaceType.None, so no class interface is generated
     /// and every call goes through the listed interfaces. The source-interface string is a list of
     /// names separated by nulls, and the double "\0\0" ends it. Events are wired only through the
     /// interface named there.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CADViewLib.IDXFImageEvents\0\0")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("4EFEA6C6-6AB8-4AEF-B30B-E0B24ABEC78E")]
     public class DXFImageClass : IDXFImage, DXFImage, IDXFImageEvents_Event
@@ -22,11 +22,11 @@ namespace CADViewLib
         /// must match the type library exactly, or calls fail or pass corrupted arguments.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)200)]
+        [System.Runtime.InteropServices.DispIdAttribute(200)]
         public virtual extern double AbsHeight();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)202)]
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
         public virtual extern double AbsWidth();
         
         /// <summary>
@@ -36,7 +36,7 @@ namespace CADViewLib
         /// them as input only.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)204)]
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
         public virtual extern void AddScaledDXF([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DXFImage ACADFile, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AName, [System.Runtime.InteropServices.In()] ref tagFPoint APos, [System.Runtime.InteropServices.In()] ref tagFPoint AScale, [System.Runtime.InteropServices.In()] float Rotation);
         
         /// <summary>
@@ -44,18 +44,18 @@ namespace CADViewLib
         /// A plain managed object without COM visibility cannot be passed.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)205)]
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
         public virtual extern void AssignImage([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Source);
         
         /// <summary>
         /// AWidth and AHeight are 32-bit ints, matching the type library's long.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)206)]
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
         public virtual extern void ExportToMetafile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.In()] int AWidth, [System.Runtime.InteropServices.In()] int AHeight);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)207)]
+        [System.Runtime.InteropServices.DispIdAttribute(207)]
         public virtual extern void GetExtents();
         
         /// <summary>
@@ -63,7 +63,7 @@ namespace CADViewLib
         /// between the two scales happens inside the component.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)208)]
+        [System.Runtime.InteropServices.DispIdAttribute(208)]
         public virtual extern tagFPoint GetCADCoords([System.Runtime.InteropServices.In()] double AXScaled, [System.Runtime.InteropServices.In()] double AYScaled);
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace CADViewLib
         /// longer matches.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)209)]
+        [System.Runtime.InteropServices.DispIdAttribute(209)]
         public virtual extern TxPoint GetPoint([System.Runtime.InteropServices.In()] ref tagFPoint P);
         
         /// <summary>
@@ -80,7 +80,7 @@ namespace CADViewLib
         /// library's tagFPoint.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)210)]
+        [System.Runtime.InteropServices.DispIdAttribute(210)]
         public virtual extern tagFPoint GetRealImagePoint([System.Runtime.InteropServices.In()] tagFPoint P);
         
         /// <summary>
@@ -88,11 +88,11 @@ namespace CADViewLib
         /// code. Only the return type differs.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)211)]
+        [System.Runtime.InteropServices.DispIdAttribute(211)]
         public virtual extern int HeadVarAsInteger([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AName, [System.Runtime.InteropServices.In()] int ACode);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)212)]
+        [System.Runtime.InteropServices.DispIdAttribute(212)]
         public virtual extern double HeadVarAsFloat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AName, [System.Runtime.InteropServices.In()] int ACode);
         
         /// <summary>
@@ -101,7 +101,7 @@ namespace CADViewLib
         /// match the interface member.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)213)]
+        [System.Runtime.InteropServices.DispIdAttribute(213)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string HeadVarAsstring([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AName, [System.Runtime.InteropServices.In()] int ACode);
         
@@ -110,37 +110,37 @@ namespace CADViewLib
         /// Callers must fit the handle into an int.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)214)]
+        [System.Runtime.InteropServices.DispIdAttribute(214)]
         public virtual extern void LoadFromClipboardFormat([System.Runtime.InteropServices.In()] ushort Fmt, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int Data, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int Pal);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)215)]
+        [System.Runtime.InteropServices.DispIdAttribute(215)]
         public virtual extern void LoadFromFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
         
         /// <summary>
-        /// TypeLibFunc 64 is TypeLibFuncFlags.FHidden, so the type library hides this member from
+        /// TypeLibFunc is TypeLibFuncFlags.FHidden, so the type library hides this member from
         /// browsers. It can still be called. hStream is an OLE_HANDLE carried as an int, unlike
         /// LoadFromIStream, which takes an IUnknown.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)216)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
+        [System.Runtime.InteropServices.DispIdAttribute(216)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void LoadFromStream([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int hStream);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)217)]
+        [System.Runtime.InteropServices.DispIdAttribute(217)]
         public virtual extern void ResetDrawingBox();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)218)]
+        [System.Runtime.InteropServices.DispIdAttribute(218)]
         public virtual extern void Rotate([System.Runtime.InteropServices.In()] TxAxes Axis, [System.Runtime.InteropServices.In()] double Angle);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)219)]
+        [System.Runtime.InteropServices.DispIdAttribute(219)]
         public virtual extern void RotDefault();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)220)]
+        [System.Runtime.InteropServices.DispIdAttribute(220)]
         public virtual extern void RotToView([System.Runtime.InteropServices.In()] TxDXFViewDirection A3DView);
         
         /// <summary>
@@ -149,11 +149,11 @@ namespace CADViewLib
         /// metadata only; blittable ref values are pinned and passed as pointers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)221)]
+        [System.Runtime.InteropServices.DispIdAttribute(221)]
         public virtual extern void SaveToClipboardFormat([System.Runtime.InteropServices.In()] ref ushort Fmt, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] ref int Data, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] ref int Pal);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)222)]
+        [System.Runtime.InteropServices.DispIdAttribute(222)]
         public virtual extern void SaveToFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
         
         /// <summary>
@@ -161,8 +161,8 @@ namespace CADViewLib
         /// overload is SaveToIStream.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)223)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
+        [System.Runtime.InteropServices.DispIdAttribute(223)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void SaveToStream([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int Stream);
         
         /// <summary>
@@ -170,7 +170,7 @@ namespace CADViewLib
         /// with the default Win32 BOOL (4-byte) rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)224)]
+        [System.Runtime.InteropServices.DispIdAttribute(224)]
         public virtual extern void SetExtentsParameters([System.Runtime.InteropServices.In()] tagFRectLong ARect, [System.Runtime.InteropServices.In()] bool AIs3DExtents);
         
         /// <summary>
@@ -179,16 +179,16 @@ namespace CADViewLib
         /// the returned Converter type, and C# resolves that name in this member's scope.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)258)]
+        [System.Runtime.InteropServices.DispIdAttribute(258)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern Converter Converter();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)230)]
+        [System.Runtime.InteropServices.DispIdAttribute(230)]
         public virtual extern void FreeImage();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)261)]
+        [System.Runtime.InteropServices.DispIdAttribute(261)]
         public virtual extern void CreateImage();
         
         /// <summary>
@@ -196,7 +196,7 @@ namespace CADViewLib
         /// Renaming it breaks the property mapping.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)226)]
+        [System.Runtime.InteropServices.DispIdAttribute(226)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern Block get_Blocks([System.Runtime.InteropServices.In()] int Index);
@@ -206,11 +206,11 @@ namespace CADViewLib
         /// it for the stream interface it needs.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)201)]
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
         public virtual extern void SaveToIStream([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object Stream);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)262)]
+        [System.Runtime.InteropServices.DispIdAttribute(262)]
         public virtual extern void LoadFromIStream([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object Stream);
         
         /// <summary>
@@ -218,7 +218,7 @@ namespace CADViewLib
         /// and they use different struct types: a tagFRectLong source and a TxRectLong destination.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)263)]
+        [System.Runtime.InteropServices.DispIdAttribute(263)]
         public virtual extern void DrawRect([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int DC, [System.Runtime.InteropServices.In()] ref tagFRectLong SourceRect, [System.Runtime.InteropServices.In()] ref TxRectLong DestRect);
         
         /// <summary>
@@ -226,15 +226,15 @@ namespace CADViewLib
         /// are defined by the component, not by this wrapper.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)265)]
+        [System.Runtime.InteropServices.DispIdAttribute(265)]
         public virtual extern void SetClippingRect([System.Runtime.InteropServices.In()] System.IntPtr Value);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)268)]
+        [System.Runtime.InteropServices.DispIdAttribute(268)]
         public virtual extern void StopLoading();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)269)]
+        [System.Runtime.InteropServices.DispIdAttribute(269)]
         public virtual extern void RefreshCurrentLayout();
         
         /// <summary>
@@ -243,7 +243,7 @@ namespace CADViewLib
         /// collected.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)270)]
+        [System.Runtime.InteropServices.DispIdAttribute(270)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern Insert AddScaledDXFEx([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DXFImage ACADFile, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AName, [System.Runtime.InteropServices.In()] ref tagFPoint APos, [System.Runtime.InteropServices.In()] ref tagFPoint AScale, [System.Runtime.InteropServices.In()] float Rotation);
         
@@ -252,7 +252,7 @@ namespace CADViewLib
         /// reached through, so the same entity can report different colors under different inserts.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)272)]
+        [System.Runtime.InteropServices.DispIdAttribute(272)]
         [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
         public virtual extern uint GetEntityColor([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Entity AEntity, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Insert AInsert);
         
@@ -261,7 +261,7 @@ namespace CADViewLib
         /// it is to match the interface.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)274)]
+        [System.Runtime.InteropServices.DispIdAttribute(274)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern Layout get_Lauouts([System.Runtime.InteropServices.In()] int Index);
@@ -271,8 +271,8 @@ namespace CADViewLib
         /// pointer to the caller's TxRectLong.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)279)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
+        [System.Runtime.InteropServices.DispIdAttribute(279)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void Draw([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int DC, [System.Runtime.InteropServices.In()] ref TxRectLong Rect);
     }
 }

@@ -1,41 +1,41 @@
 namespace CADViewLib
 {
     /// <summary>
-    /// Wrapper for the ellipse entity, creatable through FCanCreate (2) with no class interface.
+    /// Wrapper for the ellipse entity, creatable through FCanCreate with no class interface.
     /// DispIds 202 to 222 repeat the ones in EntityClass, so the shared entity members keep the
     /// same dispatch identities across entity types.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CADViewLib.IEllipseEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("21F03110-6119-4B22-AC55-C91A55C22E5E")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class EllipseClass : IEllipse, Ellipse, IEllipseEvents_Event
     {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)202)]
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string EntName();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)203)]
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
         public virtual extern void AddEntity([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Entity AEntity);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)204)]
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
         public virtual extern void CreateEntity();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)205)]
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
         public virtual extern void FreeEntity();
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)206)]
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
         public virtual extern bool GetBoxPoints([System.Runtime.InteropServices.In()] bool Full);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)207)]
+        [System.Runtime.InteropServices.DispIdAttribute(207)]
         public virtual extern double GetThickness();
         
         /// <summary>
@@ -43,11 +43,11 @@ namespace CADViewLib
         /// name or number.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)221)]
+        [System.Runtime.InteropServices.DispIdAttribute(221)]
         public virtual extern void SetLType([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Entity Value);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)222)]
+        [System.Runtime.InteropServices.DispIdAttribute(222)]
         public virtual extern void SetLWeight([System.Runtime.InteropServices.In()] int Value);
         
         /// <summary>
@@ -55,11 +55,11 @@ namespace CADViewLib
         /// is shared with GroupClass.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)301)]
+        [System.Runtime.InteropServices.DispIdAttribute(301)]
         public virtual extern void Iterate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Converter AConverter);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)401)]
+        [System.Runtime.InteropServices.DispIdAttribute(401)]
         public virtual extern double GetArea();
         
         /// <summary>
@@ -67,12 +67,12 @@ namespace CADViewLib
         /// property. The getter and setter of a property share its DispId.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)408)]
+        [System.Runtime.InteropServices.DispIdAttribute(408)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern tagFPoint get_Arrows([System.Runtime.InteropServices.In()] int Index);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)408)]
+        [System.Runtime.InteropServices.DispIdAttribute(408)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern void set_Arrows([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] tagFPoint Value);
         
@@ -81,12 +81,12 @@ namespace CADViewLib
         /// only inside the component.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)410)]
+        [System.Runtime.InteropServices.DispIdAttribute(410)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern tagFPoint get_DottedPoints([System.Runtime.InteropServices.In()] int Index);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)418)]
+        [System.Runtime.InteropServices.DispIdAttribute(418)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern tagFPoint get_Points([System.Runtime.InteropServices.In()] int Index);
         
@@ -95,7 +95,7 @@ namespace CADViewLib
         /// definition.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((int)420)]
+        [System.Runtime.InteropServices.DispIdAttribute(420)]
         [System.Runtime.CompilerServices.SpecialName]
         public virtual extern TPolyFaceVertexIndexes get_PolyFaceVertexIndexes([System.Runtime.InteropServices.In()] int Index);
     }

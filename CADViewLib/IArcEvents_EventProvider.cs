@@ -69,9 +69,9 @@ namespace CADViewLib
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// The identifier of the outgoing interface passed to FindConnectionPoint.
-			System.Guid guid = new Guid(0x393fdb33, (short)0x7c66, (short)0x4b31, 0xa3, 0xc8, 0x5b, 0x72, 0x4f, 0x4c, 0x2b, 0x79);
+			System.Guid guid = new Guid(0x393fdb33, 0x7c66, 0x4b31, 0xa3, 0xc8, 0x5b, 0x72, 0x4f, 0x4c, 0x2b, 0x79);
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

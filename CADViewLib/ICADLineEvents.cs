@@ -1,13 +1,13 @@
 namespace CADViewLib {
     /// <summary>
-    /// This is a pure dispinterface (InterfaceType 2), bound only by DispId. Its ids 201–203
+    /// This is a pure dispinterface (InterfaceIsIDispatch), bound only by DispId. Its ids 201–203
     /// overlap the ids on ICADViewXEvents. That is harmless because each source interface has its
     /// own id space, but a sink must be advised on the right connection point.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B9CABB65-E7C4-47A5-9398-FA6EF4D7C0CB")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICADLineEvents {
 
         /// <summary>

@@ -1,14 +1,14 @@
 namespace CADViewLib {
     /// <summary>
     /// This interface has no InterfaceType attribute, so it is treated as dual, and TypeLibType
-    /// 4160 (FDual | FDispatchable) agrees. Early-bound calls go through the vtable, so the order
+    /// (FDual | FDispatchable) agrees. Early-bound calls go through the vtable, so the order
     /// of the members below must match the type library's order slot for slot. Moving, adding or
     /// removing a member shifts every later slot, and calls then land on the wrong native method
     /// even though every DispId is still correct.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5C7017D9-E9B2-435B-AB28-BD44C2332CF3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public partial interface ICADViewX {
         
         [System.Runtime.InteropServices.DispIdAttribute(219)]
@@ -211,11 +211,11 @@ namespace CADViewLib {
         bool CopyToRaster();
         
         /// <summary>
-        /// TypeLibFunc 64 is FHidden. The member is hidden from object browsers and IntelliSense in
+        /// TypeLibFunc is FHidden. The member is hidden from object browsers and IntelliSense in
         /// the type library but can still be called like any other slot.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(281)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int StRg([System.Runtime.InteropServices.InAttribute()] 
                  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AUser, 

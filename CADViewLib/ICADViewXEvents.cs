@@ -2,15 +2,15 @@ namespace CADViewLib {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// This is a pure dispinterface (InterfaceType 2), so the control calls these handlers through
+    /// This is a pure dispinterface (InterfaceIsIDispatch), so the control calls these handlers through
     /// IDispatch.Invoke by DispId alone. Declaration order does not matter here, but each DispId
     /// must match the type library exactly. A mismatched DispId means the event is silently never
     /// delivered, or reaches the wrong handler.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BCEA4A79-27A2-41CD-B917-B5CF75A0F8DD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(6144)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FReplaceable | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICADViewXEvents {
         
         /// <summary>
@@ -77,12 +77,12 @@ namespace CADViewLib {
         void OnToolButtonClick([System.Runtime.InteropServices.InAttribute()] TxToolButton ToolButton);
         
         /// <summary>
-        /// TypeLibFunc 2048 is FReplaceable. PercentDone is marshalled as a single unsigned byte,
+        /// TypeLibFunc is FReplaceable. PercentDone is marshalled as a single unsigned byte,
         /// so it cannot hold a value outside 0–255. Msg arrives as a BSTR and is converted to a
         /// managed string for each call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(212)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(2048)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FReplaceable)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void OnProgress([System.Runtime.InteropServices.InAttribute()] TxProgressStage State, 
                         [System.Runtime.InteropServices.InAttribute()] byte PercentDone, 

@@ -5,7 +5,7 @@ namespace CADViewLib
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("55716C9B-6FA9-44C7-B850-44A418141A3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICGMImage : IDXFImage
     {
         /// <summary>
@@ -96,7 +96,7 @@ namespace CADViewLib
         /// <summary>
         /// Procedure LoadFromStream 
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(216)]
         void LoadFromStream([In()] [ComAliasName("stdole.OLE_HANDLE")] int hStream);
         
@@ -140,7 +140,7 @@ namespace CADViewLib
         /// Procedure SaveToStream 
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(223)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SaveToStream([In()] [ComAliasName("stdole.OLE_HANDLE")] int Stream);
         
         /// <summary>
@@ -235,7 +235,7 @@ namespace CADViewLib
         /// <summary>
         /// Procedure Draw 
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(279)]
         void Draw([In()] [ComAliasName("stdole.OLE_HANDLE")] int DC, [In()] ref TxRectLong Rect);
     }

@@ -4,16 +4,16 @@ namespace CADViewLib
     
     
     /// <summary>
-    /// Source interface for circle events. InterfaceType 2 makes it dispatch-only, so the component
+    /// Source interface for circle events. InterfaceIsIDispatch makes it dispatch-only, so the component
     /// calls the sink purely by DispId: OnDraw is 201, OnBoxPointProc is 202 and OnIterate is 203.
     /// Method order here does not affect dispatch, but these ids must match the matching delegate
     /// handlers declared below. OnIterate delivers the entity as an IDispatch object, and a handler
     /// has to cast it to a concrete interface before it can use it.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("47E5555A-A959-4D17-A5AD-103C18598D9B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICircleEvents
     {
         /// <summary>

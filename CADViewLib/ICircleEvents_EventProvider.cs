@@ -44,7 +44,7 @@ namespace CADViewLib
 						141,
 						155});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-			this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp));
+			this.m_ConnectionPoint = tmp;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

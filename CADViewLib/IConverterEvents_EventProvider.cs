@@ -13,7 +13,7 @@ namespace CADViewLib
 			System.Runtime.InteropServices.UCOMIConnectionPoint		connectionPoint = null;
 			System.Guid riid = new System.Guid(new Byte[] {0x03, 0x56, 0xdb, 0xa9, 0x59, 0x94, 0x40, 0x41, 0x83, 0xd5, 0xe1, 0x63, 0xef, 0x38, 0x7d, 0x93});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -6,7 +6,7 @@ namespace CADViewLib
     /// TypeLibrary: <see href="CADViewLib.tlb"/>
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("86D56466-DD10-48A9-9D3F-D6C09FC4D5FC")]
     public interface IDWGImage : IDXFImage
     {
@@ -78,7 +78,7 @@ namespace CADViewLib
         
         
         [System.Runtime.InteropServices.DispIdAttribute(216)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new void LoadFromStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hStream);
         
         
@@ -107,7 +107,7 @@ namespace CADViewLib
         
         
         [System.Runtime.InteropServices.DispIdAttribute(223)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new void SaveToStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int Stream);
         
         
@@ -181,7 +181,7 @@ namespace CADViewLib
         /// vtable slot.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(279)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new void Draw([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int DC, [System.Runtime.InteropServices.InAttribute()] ref TxRectLong Rect);
         
         

@@ -6,14 +6,14 @@ namespace CADViewLib
     /// TypeLibrary: <see href="CADViewLib.tlb"/>
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E5FD69A2-2C2E-4E65-91D3-AF93ACAC3028")]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
     public interface IDXFImage
     {
         
         /// <summary>
-        /// The dual flag (4160) lets callers bind through either the vtable or IDispatch. For
+        /// The dual flag (FDual) lets callers bind through either the vtable or IDispatch. For
         /// vtable calls, the member order in this interface must match the type library's order
         /// exactly, so reordering or inserting members breaks every call after the change. The
         /// DispIds only matter for late-bound calls.
@@ -97,11 +97,11 @@ namespace CADViewLib
         
         
         /// <summary>
-        /// TypeLibFunc 64 marks this member hidden in the type library. It is still callable, and
+        /// TypeLibFunc FHidden marks this member hidden in the type library. It is still callable, and
         /// it keeps its slot in the vtable order.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(216)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void LoadFromStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int hStream);
         
         
@@ -137,7 +137,7 @@ namespace CADViewLib
         /// Stream here is an int handle, unlike SaveToIStream, which takes a COM IStream object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(223)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SaveToStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int Stream);
         
         
@@ -233,7 +233,7 @@ namespace CADViewLib
         /// Draw is hidden like LoadFromStream and SaveToStream. Rect is passed by reference.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(279)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void Draw([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int DC, [System.Runtime.InteropServices.InAttribute()] ref TxRectLong Rect);
     }
 }

@@ -9,14 +9,14 @@ namespace CADViewLib
     /// TypeLibrary: <see href="CADViewLib.tlb"/>
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("397F7518-3200-461B-8850-0EE85E2BDCBF")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDXFImageEvents
     {
         
         /// <summary>
-        /// InterfaceType 2 makes this a pure dispinterface, so events are delivered through
+        /// InterfaceIsIDispatch makes this a pure dispinterface, so events are delivered through
         /// IDispatch.Invoke by DispId and method order does not matter. Because of PreserveSig, the
         /// HRESULT is not turned into an exception for this event only.
         /// </summary>

@@ -39,7 +39,7 @@ namespace CADViewLib
             // If the container has no connection point for this interface, the failure surfaces as
             // an exception. In that case neither field is assigned, and the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint( ref riid ,out pICP);
-            m_ConnectionPoint=(System.Runtime.InteropServices.UCOMIConnectionPoint)pICP;
+            m_ConnectionPoint=pICP;
 			m_aEventSinkHelpers=new System.Collections.ArrayList();
         }
         

@@ -51,7 +51,7 @@ namespace CADViewLib {
             // If this lookup throws, m_ConnectionPoint stays null, so the next add calls Init
             // again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // The list is created after the lookup, so a failed lookup leaves no empty list
             // behind.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -40,7 +40,7 @@ namespace CADViewLib
 						255,
 						31});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-			this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp));
+			this.m_ConnectionPoint = tmp;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

@@ -16,7 +16,7 @@ namespace CADViewLib
 			System.Runtime.InteropServices.UCOMIConnectionPoint		connectionPoint = null;
 			System.Guid riid = new System.Guid(new Byte[] {0xce, 0xb9, 0xc2, 0x94, 0x74, 0x76, 0x51, 0x41, 0xb0, 0xf5, 0xf3, 0x9c, 0xb0, 0x37, 0x9e, 0xb5});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

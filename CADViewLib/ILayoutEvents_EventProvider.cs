@@ -31,7 +31,7 @@ namespace CADViewLib
 			});
            
             m_ConnectionPointContainer.FindConnectionPoint( ref riid ,out pICP);
-            m_ConnectionPoint=(System.Runtime.InteropServices.UCOMIConnectionPoint)pICP;
+            m_ConnectionPoint=pICP;
 			m_aEventSinkHelpers=new System.Collections.ArrayList();
         }
         

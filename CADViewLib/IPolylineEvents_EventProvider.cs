@@ -18,7 +18,7 @@ namespace CADViewLib
 			System.Runtime.InteropServices.UCOMIConnectionPoint		connectionPoint = null;
 			System.Guid riid = new System.Guid(new Byte[] {0xa4, 0xcc, 0xe5, 0xe0, 0xd8, 0x6e, 0x68, 0x45, 0xba, 0xec, 0xe9, 0x20, 0xb2, 0x28, 0x10, 0x76});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

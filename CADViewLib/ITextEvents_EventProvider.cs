@@ -20,7 +20,7 @@ namespace CADViewLib
 			System.Runtime.InteropServices.UCOMIConnectionPoint		connectionPoint = null;
 			System.Guid riid = new System.Guid(new Byte[] {0x8d, 0x12, 0x46, 0x64, 0x16, 0x70, 0xf9, 0x47, 0x8d, 0x7b, 0x27, 0x81, 0xca, 0x12, 0x7b, 0xf6});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -20,7 +20,7 @@ namespace CADViewLib
 			// exception.
 			System.Guid riid = new System.Guid(new Byte[] {0xf5, 0x17, 0xed, 0xe7, 0x84, 0xcf, 0xb1, 0x48, 0x92, 0x9e, 0x85, 0x64, 0xad, 0x2f, 0xdf, 0x48});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -16,7 +16,7 @@ namespace CADViewLib
 			System.Runtime.InteropServices.UCOMIConnectionPoint		connectionPoint = null;
 			System.Guid riid = new System.Guid(new Byte[] {0x85, 0xe6, 0xdb, 0xfa, 0x8a, 0x6e, 0x7f, 0x4b, 0xaf, 0x1e, 0x11, 0x92, 0x81, 0x0d, 0x86, 0x3});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

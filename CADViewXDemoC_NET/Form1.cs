@@ -595,7 +595,7 @@ namespace CADViewXDemoC_NET
 		#region miRot90_Click
 		private void miRot90_Click(object sender, System.EventArgs e)
 		{
-			((CADViewLib.IDXFImage)CADViewX1.DXFImage()).Rotate(CADViewLib.TxAxes.axisZ, 90);
+			CADViewX1.DXFImage().Rotate(CADViewLib.TxAxes.axisZ, 90);
 			CADViewX1.RefreshAfterRotate();
 		}
 		#endregion
@@ -603,7 +603,7 @@ namespace CADViewXDemoC_NET
 		#region miRot_90_Click
 		private void miRot_90_Click(object sender, System.EventArgs e)
 		{
-			((CADViewLib.IDXFImage)CADViewX1.DXFImage()).Rotate(CADViewLib.TxAxes.axisZ, -90);
+			CADViewX1.DXFImage().Rotate(CADViewLib.TxAxes.axisZ, -90);
 			CADViewX1.RefreshAfterRotate();
 		}
 		#endregion
@@ -667,7 +667,7 @@ namespace CADViewXDemoC_NET
 		{
 		   // Assumes percentDone stays within the bar's default 0..100 range; ProgressBar throws
 		   // on a value outside Minimum..Maximum.
-		   progressBar.Value = (int)e.percentDone;
+		   progressBar.Value = e.percentDone;
 		}
 		#endregion
 
