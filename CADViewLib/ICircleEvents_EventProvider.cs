@@ -23,10 +23,10 @@ namespace CADViewLib
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint tmp = default(System.Runtime.InteropServices.UCOMIConnectionPoint);
+			System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = default(System.Runtime.InteropServices.UCOMIConnectionPoint);
 			// Interface ID of the event source, in Guid byte order. It must match the component's
 			// outgoing interface for FindConnectionPoint to find it.
-			System.Guid tmpGuid = new System.Guid(new System.Byte[] {
+			System.Guid riid = new System.Guid(new System.Byte[] {
 						90,
 						85,
 						229,
@@ -43,8 +43,8 @@ namespace CADViewLib
 						89,
 						141,
 						155});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-			this.m_ConnectionPoint = tmp;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -59,14 +59,14 @@ namespace CADViewLib
 				{
 					this.Init();
 				}
-				CADViewLib.ICircleEvents_SinkHelper tmpSinkHelper = new ICircleEvents_SinkHelper();
-				int tmpCookie;
+				CADViewLib.ICircleEvents_SinkHelper helper = new ICircleEvents_SinkHelper();
+				int cookie;
 				// Advise precedes storing the delegate, so a callback in between is dropped by the
 				// sink's null check. If Advise throws, nothing is listed.
-				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnIterateDelegate = value;
-				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnIterateDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			return;
 		}
@@ -76,11 +76,11 @@ namespace CADViewLib
 			lock(this)
 			{
 				// Counts the sinks of every event on this connection point, not only OnIterate.
-				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+				int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
-				if ((0 < tmpCount))
+				if ((0 < eventCount))
 				{
-					for (; (i < tmpCount); i = (i + 1))
+					for (; (i < eventCount); i = (i + 1))
 					{
 						CADViewLib.ICircleEvents_SinkHelper tmpSink = ((CADViewLib.ICircleEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
 						// Delegate equality compares target and method. Only the first match is
@@ -91,9 +91,9 @@ namespace CADViewLib
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-							// tmpCount predates RemoveAt, so 1 means the list is now empty and the
+							// eventCount predates RemoveAt, so 1 means the list is now empty and the
 							// connection point is released.
-							if ((tmpCount == 1))
+							if ((eventCount == 1))
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
@@ -115,12 +115,12 @@ namespace CADViewLib
 				{
 					this.Init();
 				}
-				CADViewLib.ICircleEvents_SinkHelper tmpSinkHelper = new ICircleEvents_SinkHelper();
-				int tmpCookie;
-				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnBoxPointProcDelegate = value;
-				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+				CADViewLib.ICircleEvents_SinkHelper helper = new ICircleEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnBoxPointProcDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			return;
 		}
@@ -129,11 +129,11 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+				int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
-				if ((0 < tmpCount))
+				if ((0 < eventCount))
 				{
-					for (; (i < tmpCount); i = (i + 1))
+					for (; (i < eventCount); i = (i + 1))
 					{
 						CADViewLib.ICircleEvents_SinkHelper tmpSink = ((CADViewLib.ICircleEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
 						if (((tmpSink.m_OnBoxPointProcDelegate != null) 
@@ -142,7 +142,7 @@ namespace CADViewLib
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-							if ((tmpCount == 1))
+							if ((eventCount == 1))
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
@@ -164,12 +164,12 @@ namespace CADViewLib
 				{
 					this.Init();
 				}
-				CADViewLib.ICircleEvents_SinkHelper tmpSinkHelper = new ICircleEvents_SinkHelper();
-				int tmpCookie;
-				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnDrawDelegate = value;
-				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+				CADViewLib.ICircleEvents_SinkHelper helper = new ICircleEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnDrawDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			return;
 		}
@@ -178,11 +178,11 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+				int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
-				if ((0 < tmpCount))
+				if ((0 < eventCount))
 				{
-					for (; (i < tmpCount); i = (i + 1))
+					for (; (i < eventCount); i = (i + 1))
 					{
 						CADViewLib.ICircleEvents_SinkHelper tmpSink = ((CADViewLib.ICircleEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
 						if (((tmpSink.m_OnDrawDelegate != null) 
@@ -191,7 +191,7 @@ namespace CADViewLib
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-							if ((tmpCount == 1))
+							if ((eventCount == 1))
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;

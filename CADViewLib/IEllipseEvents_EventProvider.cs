@@ -31,7 +31,7 @@ namespace CADViewLib {
             System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
             // Interface identifier of the outgoing event interface whose connection point is
             // requested.
-            System.Guid tmp_guid = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
                         141,
                         220,
                         230,
@@ -50,7 +50,7 @@ namespace CADViewLib {
                         69});
             // If this lookup throws, m_ConnectionPoint stays null, so the next add calls Init
             // again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
             this.m_ConnectionPoint = pCP;
             // The list is created after the lookup, so a failed lookup leaves no empty list
             // behind.

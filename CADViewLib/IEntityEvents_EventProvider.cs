@@ -19,10 +19,10 @@ namespace CADViewLib
 		
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint tmp = default(System.Runtime.InteropServices.UCOMIConnectionPoint);
+			System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = default(System.Runtime.InteropServices.UCOMIConnectionPoint);
 			// Event source interface ID in Guid byte order. It must match the component's outgoing
 			// interface.
-			System.Guid tmpGuid = new System.Guid(new System.Byte[] {
+			System.Guid riid = new System.Guid(new System.Byte[] {
 						53,
 						71,
 						193,
@@ -39,8 +39,8 @@ namespace CADViewLib
 						165,
 						255,
 						31});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-			this.m_ConnectionPoint = tmp;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -55,14 +55,14 @@ namespace CADViewLib
 				{
 					this.Init();
 				}
-				CADViewLib.IEntityEvents_SinkHelper tmpSinkHelper = new IEntityEvents_SinkHelper();
-				int tmpCookie;
+				CADViewLib.IEntityEvents_SinkHelper helper = new IEntityEvents_SinkHelper();
+				int cookie;
 				// A callback that arrives before the delegate is stored reaches a null delegate
 				// and is dropped.
-				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnBoxPointProcDelegate = value;
-				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnBoxPointProcDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			return;
 		}
@@ -71,15 +71,15 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+				int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
-				if ((0 < tmpCount))
+				if ((0 < eventCount))
 				{
-					for (; (i < tmpCount); i = (i + 1))
+					for (; (i < eventCount); i = (i + 1))
 					{
 						CADViewLib.IEntityEvents_SinkHelper tmpSink = ((CADViewLib.IEntityEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
 						// Matches target and method. Only the first equal sink is removed, and
-						// tmpCount includes the OnDraw sinks as well.
+						// eventCount includes the OnDraw sinks as well.
 						if (((tmpSink.m_OnBoxPointProcDelegate != null) 
 									&& ((tmpSink.m_OnBoxPointProcDelegate.Equals(value) == true) 
 										== true)))
@@ -88,7 +88,7 @@ namespace CADViewLib
 							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
 							// The count was read before RemoveAt, so 1 means the last sink was
 							// removed. The next add calls Init again.
-							if ((tmpCount == 1))
+							if ((eventCount == 1))
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
@@ -110,12 +110,12 @@ namespace CADViewLib
 				{
 					this.Init();
 				}
-				CADViewLib.IEntityEvents_SinkHelper tmpSinkHelper = new IEntityEvents_SinkHelper();
-				int tmpCookie;
-				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnDrawDelegate = value;
-				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+				CADViewLib.IEntityEvents_SinkHelper helper = new IEntityEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnDrawDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			return;
 		}
@@ -124,11 +124,11 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+				int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
-				if ((0 < tmpCount))
+				if ((0 < eventCount))
 				{
-					for (; (i < tmpCount); i = (i + 1))
+					for (; (i < eventCount); i = (i + 1))
 					{
 						CADViewLib.IEntityEvents_SinkHelper tmpSink = ((CADViewLib.IEntityEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
 						if (((tmpSink.m_OnDrawDelegate != null) 
@@ -137,7 +137,7 @@ namespace CADViewLib
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-							if ((tmpCount == 1))
+							if ((eventCount == 1))
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;

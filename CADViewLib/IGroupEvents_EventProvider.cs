@@ -23,10 +23,10 @@ namespace CADViewLib
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint tmp = default(System.Runtime.InteropServices.UCOMIConnectionPoint);
+			System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = default(System.Runtime.InteropServices.UCOMIConnectionPoint);
 			// Interface ID of the event source, in Guid byte order. It must match the component's
 			// outgoing interface for FindConnectionPoint to find it.
-			System.Guid tmpGuid = new System.Guid(new System.Byte[] {
+			System.Guid riid = new System.Guid(new System.Byte[] {
 						55,
 						71,
 						199,
@@ -43,8 +43,8 @@ namespace CADViewLib
 						39,
 						252,
 						236});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-			this.m_ConnectionPoint = tmp;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -60,14 +60,14 @@ namespace CADViewLib
 				{
 					this.Init();
 				}
-				CADViewLib.IGroupEvents_SinkHelper tmpSinkHelper = new IGroupEvents_SinkHelper();
-				int tmpCookie;
+				CADViewLib.IGroupEvents_SinkHelper helper = new IGroupEvents_SinkHelper();
+				int cookie;
 				// Advise comes before the delegate is stored, so a callback in between hits a null
 				// delegate and is dropped. If Advise throws, nothing is added to the list.
-				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnIterateDelegate = value;
-				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnIterateDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			return;
 		}
@@ -77,11 +77,11 @@ namespace CADViewLib
 			lock(this)
 			{
 				// Counts the sinks of every event on this connection point, not only OnIterate.
-				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+				int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
-				if ((0 < tmpCount))
+				if ((0 < eventCount))
 				{
-					for (; (i < tmpCount); i = (i + 1))
+					for (; (i < eventCount); i = (i + 1))
 					{
 						CADViewLib.IGroupEvents_SinkHelper tmpSink = ((CADViewLib.IGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
 						// Delegate equality compares target and method. Only the first match is
@@ -92,9 +92,9 @@ namespace CADViewLib
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-							// tmpCount was read before RemoveAt, so 1 means the list is now empty
+							// eventCount was read before RemoveAt, so 1 means the list is now empty
 							// and the connection point is released.
-							if ((tmpCount == 1))
+							if ((eventCount == 1))
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
@@ -116,12 +116,12 @@ namespace CADViewLib
 				{
 					this.Init();
 				}
-				CADViewLib.IGroupEvents_SinkHelper tmpSinkHelper = new IGroupEvents_SinkHelper();
-				int tmpCookie;
-				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnBoxPointProcDelegate = value;
-				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+				CADViewLib.IGroupEvents_SinkHelper helper = new IGroupEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnBoxPointProcDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			return;
 		}
@@ -130,11 +130,11 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+				int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
-				if ((0 < tmpCount))
+				if ((0 < eventCount))
 				{
-					for (; (i < tmpCount); i = (i + 1))
+					for (; (i < eventCount); i = (i + 1))
 					{
 						CADViewLib.IGroupEvents_SinkHelper tmpSink = ((CADViewLib.IGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
 						if (((tmpSink.m_OnBoxPointProcDelegate != null) 
@@ -143,7 +143,7 @@ namespace CADViewLib
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-							if ((tmpCount == 1))
+							if ((eventCount == 1))
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
@@ -165,12 +165,12 @@ namespace CADViewLib
 				{
 					this.Init();
 				}
-				CADViewLib.IGroupEvents_SinkHelper tmpSinkHelper = new IGroupEvents_SinkHelper();
-				int tmpCookie;
-				this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnDrawDelegate = value;
-				this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+				CADViewLib.IGroupEvents_SinkHelper helper = new IGroupEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnDrawDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			return;
 		}
@@ -179,11 +179,11 @@ namespace CADViewLib
 		{
 			lock(this)
 			{
-				int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+				int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
 				int i = 0;
-				if ((0 < tmpCount))
+				if ((0 < eventCount))
 				{
-					for (; (i < tmpCount); i = (i + 1))
+					for (; (i < eventCount); i = (i + 1))
 					{
 						CADViewLib.IGroupEvents_SinkHelper tmpSink = ((CADViewLib.IGroupEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
 						if (((tmpSink.m_OnDrawDelegate != null) 
@@ -192,7 +192,7 @@ namespace CADViewLib
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-							if ((tmpCount == 1))
+							if ((eventCount == 1))
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;

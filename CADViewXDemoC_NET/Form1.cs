@@ -610,7 +610,7 @@ namespace CADViewXDemoC_NET
 
 		private void miShowLayers_Click(object sender, System.EventArgs e)
 		{
-		#region ShowAbout
+		#region ShowLayersDialog
 		CADViewX1.ShowLayersDialog();
 		#endregion				
 		}

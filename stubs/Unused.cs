@@ -1,5 +1,5 @@
 // Stand-in for the ActiveX CAD viewer control (a CAD renderer, not rebuilt): the members of its
-// interfaces that no job of the demo calls.
+// interfaces that the demo does not call.
 namespace CADViewXStandIn
 {
 	using System;
